@@ -578,7 +578,7 @@ namespace EZFormat
         }
 
         /// <summary>
-        /// The cell is found by offsetting Ribbon1.RowStart rows into the used range, so a value of
+        /// The cell is found by offsetting ExcelHelper.RowStart rows into the used range, so a value of
         /// 1 means the first used row. The block's column count is then read from the current
         /// region around that cell.
         /// </summary>
@@ -590,7 +590,7 @@ namespace EZFormat
 
             Worksheet worksheet = app.ActiveSheet as Worksheet;
             Range ur = worksheet.UsedRange;
-            Range chdr = ur[Ribbon1.RowStart, 1] as Range; //find row of column header with cell offset from origin with 1,1
+            Range chdr = ur[ExcelHelper.RowStart, 1] as Range; //find row of column header with cell offset from origin with 1,1
             int nc = chdr.CurrentRegion.Columns.Count ;
 
             return nc;

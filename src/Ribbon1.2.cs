@@ -885,6 +885,125 @@ namespace EZFormat
 		}
 		public void SetTotalButtons(bool enabled)
 		{
+			Bold.Enabled = enabled;
+			Shade.Enabled = enabled;
+			Plus.Enabled = enabled;
+			Off.Enabled = enabled;
+			RowHeight.Enabled = enabled;
+			LevelsOnly.Enabled = enabled;
+			LevelsAbove.Enabled = enabled;
+		}
+
+		public void SetFormatButtons(bool enabled)
+		{
+			Style.Enabled = enabled;
+			menu1.Enabled = enabled;
+			Conditional.Enabled = enabled;
+			AlignLeft.Enabled = enabled;
+			AlignCenter.Enabled = enabled;
+			AlignRight.Enabled = enabled;
+			Sort.Enabled = enabled;
+			ReOrder.Enabled = enabled;
+			Rank.Enabled = enabled;
+			Width.Enabled = enabled;
+			Wrap.Enabled = enabled;
+			Drag.Enabled = enabled;
+			Hide.Enabled = enabled;
+			UnHide.Enabled = enabled;
+		}
+
+		private void ApplyGlobalEventHandlers()
+		{
+			Excel.Application xlApp = Globals.ThisAddIn.Application;
+			xlApp.WorkbookActivate += new Excel.AppEvents_WorkbookActivateEventHandler(WorkbookActivate);
+			xlApp.SheetActivate += new Excel.AppEvents_SheetActivateEventHandler(BookChange);
+			xlApp.WorkbookBeforeClose += new Excel.AppEvents_WorkbookBeforeCloseEventHandler(BeforeBookClose);
+		}
+
+		/// <summary>
+		/// Checks the Row Height box whose label equals the sheet's RowHeight value ("1.00" when the
+		/// sheet has none) and clears the others.
+		/// </summary>
+		private void GetRowMenu()
+		{
+			string height = ExcelHelper.getVarSheet("", "RowHeight");
+			if (height == "")
+				height = "1.00";
+			foreach (RibbonCheckBox box in RowHeight.Items)
+				box.Checked = (box.Label == height);
+		}
+
+		private void setLevelNew()
+		{
+			if (SetLevelButtons(new RibbonButton[] { button1, button2, button3, button4, button5, button6 }))
+			{
+				SubMenu.Enabled = true;
+				LevelsOnly.Enabled = true;
+			}
+		}
+
+		private void setLevelAboveNew()
+		{
+			if (SetLevelButtons(new RibbonButton[] { button7, button8, button9, button10, button11, button12 }))
+				LevelsAbove.Enabled = true;
+		}
+
+		/// <summary>
+		/// Labels the level buttons with the break fields Subt1 to Subt6 and shows only those that
+		/// have one. On a subtotaled sheet (Subt1 set) the subtotal tools are enabled and true is
+		/// returned.
+		/// </summary>
+		private bool SetLevelButtons(RibbonButton[] buttons)
+		{
+			for (int i = 0; i < buttons.Length; i++)
+			{
+				string field = ExcelHelper.getVarSheet("", "Subt" + (i + 1));
+				buttons[i].Label = field;
+				buttons[i].Visible = (field != "");
+			}
+			if (!buttons[0].Visible)
+				return false;
+			SetTotalButtons(true);
+			DeleteTotals.Enabled = true;
+			return true;
+		}
+
+		/// <summary>
+		/// Shows the Outlines group as isGroupOutline says; a sheet without an AutoFilter makes that
+		/// check throw and hides the group.
+		/// </summary>
+		private void SetGroupOutline()
+		{
+			try
+			{
+				group5.Visible = ExcelHelper.isGroupOutline();
+			}
+			catch
+			{
+				group5.Visible = false;
+			}
+		}
+
+		/// <summary>
+		/// Enables the filter items on a filtered sheet, and the outline-filter items when it is also
+		/// outlined. A sheet without an AutoFilter counts as unfiltered.
+		/// </summary>
+		private void isOutlineFilter()
+		{
+			bool filtered = false;
+			try
+			{
+				filtered = ExcelHelper.isAutoFilterMode();
+			}
+			catch
+			{
+			}
+			bool outlined = filtered && (ExcelHelper.GetOutLineLevel(2) > 1);
+			ClearAllFilters.Enabled = filtered;
+			ReapplyFilter.Enabled = filtered;
+			ShowLevels.Enabled = outlined;
+			Associated.Enabled = outlined;
+			Reset.Enabled = outlined;
 		}
 	}
 }
