@@ -16,7 +16,7 @@ namespace Host
 {
     static class Program
     {
-        const string Usage = "commands: ribbon, click NAME, open PATH, close, sheet NAME, book NAME, select A1[:B2], "
+        const string Usage = "commands: ribbon, click NAME, open PATH, close, insert, sheet NAME, book NAME, select A1[:B2], "
             + "name VAR VALUE, group 2:5, filter, pivot, hide 3:4, edit, enter, cells, quit";
 
         static readonly object M = Missing.Value;
@@ -103,6 +103,10 @@ namespace Host
                     break;
                 case "close":
                     Book().Close(M, M, M);
+                    ShowActive();
+                    break;
+                case "insert":
+                    Book().Sheets.Add(M, M, M, M);
                     ShowActive();
                     break;
                 case "sheet":
