@@ -514,9 +514,9 @@ namespace EZFormat
 
         /// <summary>
         /// col is an offset into the used range, not a sheet column, because the indexer is
-        /// relative to the used range's top-left cell. The cell's address in row 1 is taken, then
-        /// every "$" and every "1" is removed. For example, with a used range starting at A1, col 3
-        /// gives "$C$1", which becomes "C".
+        /// relative to the used range's top-left cell. The address of that cell in the used range's
+        /// first row is taken, then every "$" and the row digits are removed. For example, with a
+        /// used range starting at A3, col 3 gives "$C$3", which becomes "C".
         /// </summary>
         public static string  getColumnLetter( int col)
         {
@@ -534,8 +534,7 @@ namespace EZFormat
             k.Replace("$", "");
 
             int l3 = letterValue.Length;  ;
-            k.Replace("1", "");
-            letterValue = k.ToString();
+            letterValue = k.ToString().TrimEnd("0123456789".ToCharArray());
 
 
             return letterValue;
@@ -706,7 +705,7 @@ namespace EZFormat
         /// <summary>
         /// When sheet is null or empty, the active sheet's name is used. The lookup key is
         /// "Sheet!var" in the workbook's Names collection. The stored value is formula text such as
-        /// ="blue": the part after the first '=' is kept and double quotes are stripped, giving
+        /// ="blue": everything after the first '=' is kept and double quotes are stripped, giving
         /// blue. Any failure, including a missing name, returns "".
         /// </summary>
         public static string getVarSheet(string sheet, string var)
@@ -741,7 +740,7 @@ namespace EZFormat
                 string[] ar;
                 char[] charArray = new char[1];
                 charArray[0] = '=';
-                ar = n.Value.Split(charArray);
+                ar = n.Value.Split(charArray, 2);
                 string gotVar = ar[1].Replace("\"", "");
 
                 return gotVar;
@@ -791,7 +790,7 @@ namespace EZFormat
 
         /// <summary>
         /// Same lookup as getVarSheet, but on the given sheet and without stripping quotes, so a
-        /// stored ="blue" comes back with its quote characters. Text after a second '=' is dropped.
+        /// stored ="blue" comes back with its quote characters.
         /// Any failure returns an empty string.
         /// </summary>
         public static  string GetSheetVariable(Worksheet ws, string variable)
@@ -803,7 +802,7 @@ namespace EZFormat
                 var namedPath = ws.Name + "!" + variable;
                 Microsoft.Office.Interop.Excel.Name n = names.Item(namedPath, Type.Missing, Type.Missing);
                 if (n.Value == null) return string.Empty;
-                var parts = n.Value.Split('=');
+                var parts = n.Value.Split(new[] { '=' }, 2);
                 var value = parts[1];
                 return value;
             }
@@ -1058,8 +1057,8 @@ namespace EZFormat
         }
 
         /// <summary>
-        /// Builds a single-column address that starts at row 2, so row 1 is left unstyled. For
-        /// example, col 3 with a 20-row used range starting at A1 gives "C2:C20". Assigning the
+        /// Builds a single-column address from row 2 to the used range's last row, so row 1 is left
+        /// unstyled. For example, col 3 with a used range of A1:F20 gives "C2:C20". Assigning the
         /// name string applies that workbook style, which must already exist.
         /// </summary>
         public static void ApplyStyleToColumn(int col, string name  ) {
@@ -1068,7 +1067,7 @@ namespace EZFormat
 
             Worksheet w = app.ActiveSheet as Worksheet;
 
-            int lr = getLastRow();
+            int lr = w.UsedRange.Row + getLastRow() - 1;
             string cl = getColumnLetter(col);
 
             string r = cl + "2:" + cl + lr;
@@ -1142,12 +1141,16 @@ namespace EZFormat
 
         /// <summary>
         /// Returns true when the sheet's AutoFilter reports at least one Filter object in its
-        /// Filters collection.
+        /// Filters collection, and false when the sheet has no AutoFilter.
         /// </summary>
         public static bool isAutoFilterMode()
         {
             Application app = Globals.ThisAddIn.Application;
             Worksheet worksheet = app.ActiveSheet as Worksheet;
+            if (worksheet.AutoFilter == null)
+            {
+                return false;
+            }
            long c =  worksheet.AutoFilter.Filters.Count;
             
             if (c > 0)
@@ -1161,14 +1164,14 @@ namespace EZFormat
 
 
         /// <summary>
-        /// Uses exactly the same AutoFilter Filters count test as isAutoFilterMode, so the two
-        /// methods always return the same result.
+        /// Returns true when the sheet's rows are grouped, read as SheetChange does: row 2 sits
+        /// above outline level 1.
         /// </summary>
         public static bool isGroupOutline()
         {
             Application app = Globals.ThisAddIn.Application;
             Worksheet worksheet = app.ActiveSheet as Worksheet;
-            long c = worksheet.AutoFilter.Filters.Count;
+            long c = GetOutLineLevel(2) - 1;
 
             if (c > 0)
             {

@@ -493,6 +493,8 @@ namespace EZFormat
 			Excel.Worksheet ws = xlApp.ActiveSheet as Excel.Worksheet;
 			// The active sheet is passed, but SheetChange reads ActiveSheet itself.
 			this.SheetChange(ws);
+			if (ws == null)
+				return;
 			int cellCount = ExcelHelper.getLastColumn() + ExcelHelper.getLastRow();
 			return;
 		}
@@ -602,7 +604,7 @@ namespace EZFormat
 		/// <summary>
 		/// Starts from an all-disabled ribbon and re-enables controls in stages, so later steps can
 		/// override earlier ones. The ws1 argument is not used; the active sheet drives every
-		/// decision.
+		/// decision. On a chart sheet it stops after SetButtons(false).
 		/// </summary>
 		private void SheetChange(object ws1)
 		{
@@ -612,6 +614,8 @@ namespace EZFormat
 			bool enabled;
 			enabled = false;
 			SetButtons(enabled);
+			if (ws == null)
+				return;
 			// A SubRowTop value stored for the sheet wins over the registry default; only "1"
 			// checks the box.
 			if (ExcelHelper.getVarSheet(ws.Name, "SubRowTop") != "")
@@ -969,8 +973,8 @@ namespace EZFormat
 		}
 
 		/// <summary>
-		/// Shows the Outlines group as isGroupOutline says; a sheet without an AutoFilter makes that
-		/// check throw and hides the group.
+		/// Shows the Outlines group as isGroupOutline says; if that check throws, the group is
+		/// hidden.
 		/// </summary>
 		private void SetGroupOutline()
 		{

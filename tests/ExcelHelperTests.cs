@@ -32,14 +32,27 @@ public class ExcelHelperTests
         Session s = new Session();
         Assert.Equal(1, ExcelHelper.GetOutLineLevel(2));
         Assert.Equal(0, ExcelHelper.getsheetPivotCount());
-        Assert.ThrowsAny<Exception>(() => ExcelHelper.isAutoFilterMode());
+        Assert.False(ExcelHelper.isAutoFilterMode());
+        Assert.False(ExcelHelper.isGroupOutline());
         s.Sheet.get_Range("2:3", M).Group();
+        Assert.True(ExcelHelper.isGroupOutline());
         s.Sheet.get_Range("A1:C3", M).AutoFilter();
         ((PivotTables)s.Sheet.PivotTables(M)).Add(new PivotCache(), s.Sheet.get_Range("E1", M));
         Assert.Equal(2, ExcelHelper.GetOutLineLevel(2));
         Assert.Equal(1, ExcelHelper.getsheetPivotCount());
         Assert.True(ExcelHelper.isAutoFilterMode());
-        Assert.True(ExcelHelper.isGroupOutline());
+    }
+
+    [Fact]
+    public void ApplyStyleToColumnReachesTheLastRowOfAUsedRangeBelowRowOne()
+    {
+        Session s = new Session();
+        s.Sheet.get_Range("B3:C12", M).Value2 = "x";
+        ExcelHelper.MakeName("Money");
+        ExcelHelper.ApplyStyleToColumn(2, "Money");
+        Assert.Equal("Money", ExcelHelper.GetStyleCell(12, 3));
+        Assert.Equal("Normal", ExcelHelper.GetStyleCell(13, 3));
+        Assert.Equal("Normal", ExcelHelper.GetStyleCell(12, 2));
     }
 
     [Fact]

@@ -153,6 +153,7 @@ public class RibbonTests
         Assert.False(s.Ribbon.Style.Enabled);
         Assert.False(s.Ribbon.Bold.Enabled);
         Assert.False(s.Ribbon.FieldTotal.Enabled);
+        Assert.True(s.Ribbon.group5.Visible);
     }
 
     [Fact]
@@ -202,7 +203,7 @@ public class RibbonTests
         Assert.True(s.Ribbon.ApplyFilter.Enabled);
         Assert.True(s.Ribbon.Up.Enabled);
         Assert.True(s.Ribbon.ClearAllFilters.Enabled);
-        Assert.True(s.Ribbon.group5.Visible);
+        Assert.False(s.Ribbon.group5.Visible);
         Assert.False(s.Ribbon.ShowLevels.Enabled);
         s.Sheet.get_Range("2:5", M).Group();
         s.Refresh();
