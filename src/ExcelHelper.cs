@@ -11,8 +11,6 @@ using System;
 using System.Text;
 
 using Microsoft.Office.Interop.Excel;
-using sheet = Microsoft.Office.Interop.Excel.Sheets;
-using sheets = Microsoft.Office.Interop.Excel.Worksheets;
 
 namespace EZFormat
 {
@@ -439,8 +437,7 @@ namespace EZFormat
             int count = app.Workbooks.Count;
             for (int i = 1; i < count + 1; i++)
             {
-                object item = app.Workbooks[i];
-                Workbook book = item as Workbook;
+                Workbook book = app.Workbooks[i];
                 if (book != null && book.Name == name)
                 {
                     return book;
@@ -467,16 +464,7 @@ namespace EZFormat
 
         public static string getCurrentAddress()
         {
-            
-            Application app = Globals.ThisAddIn.Application;
-            Worksheet sheet = app.ActiveSheet as Worksheet;
-
-             
-
-             Object missing = System.Reflection.Missing.Value;
-
-            string addr = "" ;
-            return addr;
+            return "";
         }
 
       
@@ -533,7 +521,6 @@ namespace EZFormat
 
             k.Replace("$", "");
 
-            int l3 = letterValue.Length;  ;
             letterValue = k.ToString().TrimEnd("0123456789".ToCharArray());
 
 
@@ -616,13 +603,6 @@ namespace EZFormat
         /// sheet.
         /// </summary>
         public  static void ClearSheetValues() {
-
-            Application app = Globals.ThisAddIn.Application;
-            Worksheet sheet = app.ActiveSheet as Worksheet;
-
-
-
-            Object missing = System.Reflection.Missing.Value;
 
             string addr = getUsedRangeAddress();
 
@@ -714,7 +694,7 @@ namespace EZFormat
            
 
             Application app = Globals.ThisAddIn.Application;
-            Workbook w = app.ActiveWorkbook as Workbook;
+            Workbook w = app.ActiveWorkbook;
             Worksheet  s = app.ActiveSheet as Worksheet;
 
             Object oMissing = System.Reflection.Missing.Value;
@@ -838,18 +818,18 @@ namespace EZFormat
         public static Worksheet GetSheetObj(string name)
         {
            
-            Workbook w = Globals.ThisAddIn.Application.ActiveWorkbook as Workbook;
+            Workbook w = Globals.ThisAddIn.Application.ActiveWorkbook;
            
-            int s = w.Sheets.Count;
-            for (int i = 1; i < s + 1; i++)
+            int count = w.Sheets.Count;
+            for (int i = 1; i < count + 1; i++)
             {
 
                 object item = w.Sheets[i];
 
-                Worksheet books = item as Worksheet;
-                if (books != null && books.Name == name)
+                Worksheet sheet = item as Worksheet;
+                if (sheet != null && sheet.Name == name)
                 {
-                    return books;
+                    return sheet;
                 }
             }
             return null;
@@ -888,21 +868,18 @@ namespace EZFormat
             Application app = Globals.ThisAddIn.Application;
 
             Worksheet sheet = app.ActiveSheet as Worksheet;
-            Object missing = System.Reflection.Missing.Value;
-
-           
 
             Range range;
 
-            string blah = string.Empty;
+            string value = string.Empty;
             range = sheet.Cells[nrow, ncol] as Range;
 
-            if (range.Value2  != null)
+            if (range.Value2 != null)
             {
-                blah = range.Value2.ToString();
+                value = range.Value2.ToString();
             }
             
-            return blah;
+            return value;
 
 
         }
@@ -918,21 +895,18 @@ namespace EZFormat
             Application app = Globals.ThisAddIn.Application;
 
             Worksheet sheet = app.ActiveSheet as Worksheet;
-            Object missing = System.Reflection.Missing.Value;
-
-
 
             Range range;
 
-            string blah = string.Empty;
+            string value = string.Empty;
             range = sheet.Cells[nrow, ncol] as Range;
 
             if (range.Formula != null)
             {
-                blah = range.Formula.ToString();
+                value = range.Formula.ToString();
             }
 
-            return blah;
+            return value;
 
 
         }
@@ -966,21 +940,18 @@ namespace EZFormat
             Application app = Globals.ThisAddIn.Application;
 
             Worksheet sheet = app.ActiveSheet as Worksheet;
-            Object missing = System.Reflection.Missing.Value;
-
-
 
             Range range;
 
-            string blah = string.Empty;
+            string value = string.Empty;
             range = sheet.Cells[nrow, ncol] as Range;
 
             if (range.NumberFormat != null)
             {
-                blah = range.NumberFormat.ToString();
+                value = range.NumberFormat.ToString();
             }
 
-            return blah;
+            return value;
 
 
         }
@@ -994,7 +965,7 @@ namespace EZFormat
 
             Application app = Globals.ThisAddIn.Application;
 
-             Workbook w = app.ActiveWorkbook as Workbook;
+             Workbook w = app.ActiveWorkbook;
 
               try
             {
@@ -1019,21 +990,18 @@ namespace EZFormat
             Application app = Globals.ThisAddIn.Application;
 
             Worksheet sheet = app.ActiveSheet as Worksheet;
-            Object missing = System.Reflection.Missing.Value;
-
-
 
             Range range;
 
-            string blah = string.Empty;
+            string value = string.Empty;
             range = sheet.Cells[nrow, ncol] as Range;
 
             if (range.Style != null)
             {
-                blah = range.Style.ToString();
+                value = range.Style.ToString();
             }
 
-            return blah;
+            return value;
 
 
         }
@@ -1048,7 +1016,7 @@ namespace EZFormat
 
             Application app = Globals.ThisAddIn.Application;
 
-            Workbook w = app.ActiveWorkbook as Workbook;
+            Workbook w = app.ActiveWorkbook;
 
            Style st =   w.Styles[name];
 
@@ -1083,8 +1051,6 @@ namespace EZFormat
         /// </summary>
         public static void SelectSheet(string name) {
 
-             Application app = Globals.ThisAddIn.Application;
-
              try
              {
                  Worksheet s = GetSheetObj(name);
@@ -1108,7 +1074,7 @@ namespace EZFormat
 
             Application app = Globals.ThisAddIn.Application;
 
-            Workbook w = app.ActiveWorkbook as Workbook;
+            Workbook w = app.ActiveWorkbook;
             
             string s = w.Name;
 

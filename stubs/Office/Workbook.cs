@@ -86,11 +86,6 @@ namespace Microsoft.Office.Interop.Excel
         internal static bool Same(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
     }
 
-    // Only named by ExcelHelper's using alias.
-    public class Worksheets
-    {
-    }
-
     public class Worksheet
     {
         internal readonly Dictionary<(int, int), Cell> Data = new Dictionary<(int, int), Cell>();
