@@ -282,32 +282,31 @@ namespace EZFormat
         /// </summary>
         public static Range FilterHidden(Range selection)
         {
-            Range range2 = null;
+            Range visible = null;
             
             if (!HasHiddenRows(selection))
             {
                 return selection;
             }
-            foreach (Range range3 in selection.Areas)
+            foreach (Range area in selection.Areas)
             {
-                if (!HasHiddenRows(range3))
+                if (!HasHiddenRows(area))
                 {
-                    range2 = Union(range2, range3);
+                    visible = Union(visible, area);
                 }
                 else
                 {
-                    foreach (Range range4 in range3.Rows)
+                    foreach (Range row in area.Rows)
                     {
-                        // range4 is a single row of the area, so Hidden is a bool for that row.
-                        bool flag = !(bool)range4.Hidden;
-                        if (flag)
+                        // row is a single row of the area, so Hidden is a bool for that row.
+                        if (!(bool)row.Hidden)
                         {
-                            range2 = Union(range2, range4);
+                            visible = Union(visible, row);
                         }
                     }
                 }
             }
-            return range2;
+            return visible;
         }
 
 
@@ -319,12 +318,11 @@ namespace EZFormat
         {
 
             
-            foreach (Range range in selection.Areas)
+            foreach (Range area in selection.Areas)
             {
-                foreach (Range range2 in range.Rows)
+                foreach (Range row in area.Rows)
                 {
-                    bool flag = (bool)range2.Hidden;
-                    if (flag)
+                    if ((bool)row.Hidden)
                     {
                         return true;
                     }
@@ -343,18 +341,17 @@ namespace EZFormat
         public static Range GetRangeFromRowAndColumns(Worksheet worksheet, int row, int[] columns)
         {
             Range range = null;
-            int[] array = columns;
-            for (int j = 0; j < array.Length; j++)
+            for (int j = 0; j < columns.Length; j++)
             {
-                int column = array[j];
-                Range range2 = worksheet.Cells[row, column] as Range;
+                int column = columns[j];
+                Range cell = worksheet.Cells[row, column] as Range;
                 if (range == null)
                 {
-                    range = range2;
+                    range = cell;
                 }
                 else
                 {
-                    range = Union(range, range2);
+                    range = Union(range, cell);
                 }
             }
             return range;
@@ -368,19 +365,18 @@ namespace EZFormat
         public static Range GetRangeFromRowsAndColumns(Worksheet worksheet, int[] rows, int[] columns)
         {
             Range range = null;
-            int[] array = rows;
             
-            for (int j = 0; j < array.Length; j++)
+            for (int j = 0; j < rows.Length; j++)
             {
-                int row = array[j];
-                Range range2 = GetRangeFromRowAndColumns(worksheet, row, columns);
+                int row = rows[j];
+                Range rowCells = GetRangeFromRowAndColumns(worksheet, row, columns);
                 if (range == null)
                 {
-                    range = range2;
+                    range = rowCells;
                 }
                 else
                 {
-                    range = Union(range, range2);
+                    range = Union(range, rowCells);
                 }
             }
             return range;
@@ -395,26 +391,26 @@ namespace EZFormat
         /// </summary>
         public static bool CopyRange(Range source, Range destination)
         {
-            foreach (Range range in source.Areas)
+            foreach (Range area in source.Areas)
             {
-                int columns = range.Columns.Count;
+                int columns = area.Columns.Count;
                 
                 
-                Range  range1 = range[1,1] as Range;
-                int range1Col = range1.Column;
-                int range1ColEnd = range1Col + columns;
+                Range  first = area[1,1] as Range;
+                int firstCol = first.Column;
+                int colEnd = firstCol + columns;
 
                 
-                foreach (Range range2 in destination.Areas)
+                foreach (Range target in destination.Areas)
                 {
-                    int columns2 = range2.Columns.Count;
-                    Range range2_1 = range2[1,1] as Range;
-                   int range2_col = range2_1.Column;
-                   int range2_colEnd = range2_col + columns2;
+                    int targetColumns = target.Columns.Count;
+                    Range targetFirst = target[1,1] as Range;
+                   int targetCol = targetFirst.Column;
+                   int targetColEnd = targetCol + targetColumns;
 
-                    if (range1Col ==  range2_col && range1ColEnd ==  range2_colEnd   )
+                    if (firstCol ==  targetCol && colEnd ==  targetColEnd   )
                     {
-                        range.Copy(range2);
+                        area.Copy(target);
                     }
                 }
             }
