@@ -491,9 +491,9 @@ namespace EZFormat
 
            
             Worksheet worksheet = app.ActiveSheet as Worksheet;
-            int rn = worksheet.UsedRange.Columns.Count;
+            int count = worksheet.UsedRange.Columns.Count;
 
-            return rn;
+            return count;
         }
 
         /// <summary>
@@ -745,12 +745,11 @@ namespace EZFormat
             
            Worksheet worksheet = app.ActiveSheet as Worksheet;
             Object oMissing = System.Reflection.Missing.Value;
-            string name = var;
             try
             {
 
                 Names names = worksheet.Names;
-                names.Add(name, value, visible, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
+                names.Add(var, value, visible, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing, oMissing);
 
             }
             catch
@@ -921,8 +920,7 @@ namespace EZFormat
 
             Worksheet worksheet = app.ActiveSheet as Worksheet;
             Range range = worksheet.Rows[String.Format("{0}:{1}", row, row), missing] as Range;
-            object l =  range.OutlineLevel;
-            double d = (double)l;
+            double d = (double)range.OutlineLevel;
             return Convert.ToInt32(d);
         }
         /// <summary>
