@@ -19,14 +19,14 @@ namespace EZFormat
 	{
 		public Ribbon1()
 		{
-			string text2;
+			string installFolder;
 			// Without an Installfolder value, or if reading it throws, the constructor returns
 			// before InitializeComponent, so none of the control setup below runs.
 			try
 			{
 				RegistryUtils.setHKLM();
-				text2 = RegistryUtils.ReadRegKey("Installfolder");
-				if ((text2 == "") || (text2 == null))
+				installFolder = RegistryUtils.ReadRegKey("Installfolder");
+				if ((installFolder == "") || (installFolder == null))
 				{
 					return;
 				}
@@ -281,10 +281,10 @@ namespace EZFormat
 			// Runs before the licence label, which falls back to OfficeKey when LicenseName is
 			// empty or null.
 			GetMicrosoftOfficeId();
-			string reader = RegistryUtils.ReadRegKey("LicenseName");
-			if ((reader != "") && (reader != null))
+			string licenseName = RegistryUtils.ReadRegKey("LicenseName");
+			if ((licenseName != "") && (licenseName != null))
 			{
-				LicenseName.Label = "Licensed to: " + reader;
+				LicenseName.Label = "Licensed to: " + licenseName;
 			}
 			else
 			{
@@ -493,10 +493,6 @@ namespace EZFormat
 			Excel.Worksheet ws = xlApp.ActiveSheet as Excel.Worksheet;
 			// The active sheet is passed, but SheetChange reads ActiveSheet itself.
 			this.SheetChange(ws);
-			if (ws == null)
-				return;
-			int cellCount = ExcelHelper.getLastColumn() + ExcelHelper.getLastRow();
-			return;
 		}
 		/// <summary>
 		/// Each popup flips the flag, and the first three submenu items follow it: checked, enabled
@@ -520,7 +516,6 @@ namespace EZFormat
 		{
 			SheetChange(ws);
 			setStatus();
-			return;
 		}
 
 		/// <summary>
@@ -544,7 +539,6 @@ namespace EZFormat
 				FormatDelete.Enabled = false;
 				SplitMenu.Enabled = true;
 				StatsMenu.Enabled = true;
-				return;
 			}
 			catch
 			{
@@ -567,18 +561,17 @@ namespace EZFormat
 		public int AreFormats()
 		{
 			Excel.Application xlApp = Globals.ThisAddIn.Application;
-			Excel.Worksheet wsNew = xlApp.ActiveSheet as Excel.Worksheet;
 
 			object Missing = System.Type.Missing;
 
-			string stemp = "GetXFormats";
+			string macro = "GetXFormats";
 			if (ExcelHelper.getVarSheet("", "XCStyles") != "")
 			{
-				stemp = "GetXFormats1";
+				macro = "GetXFormats1";
 			}
 			try
 			{
-				xlApp.Run(stemp, Missing, Missing, Missing,
+				xlApp.Run(macro, Missing, Missing, Missing,
 							 Missing, Missing, Missing, Missing, Missing, Missing,
 							 Missing, Missing, Missing, Missing, Missing, Missing,
 							 Missing, Missing, Missing, Missing, Missing, Missing,
@@ -589,15 +582,15 @@ namespace EZFormat
 			{
 			}
 			string nformats = RegistryUtils.ReadRegKey("NFormats");
-			int ii = 0;
+			int count = 0;
 			try
 			{
-				ii = Convert.ToInt16(nformats);
+				count = Convert.ToInt16(nformats);
 			}
 			catch
 			{
 			}
-			return ii;
+			return count;
 
 		}
 
@@ -611,8 +604,7 @@ namespace EZFormat
 			Excel.Application xlApp = Globals.ThisAddIn.Application;
 			Excel.Worksheet ws = xlApp.ActiveSheet as Excel.Worksheet;
 
-			bool enabled;
-			enabled = false;
+			bool enabled = false;
 			SetButtons(enabled);
 			if (ws == null)
 				return;
@@ -799,26 +791,26 @@ namespace EZFormat
 			SplitMenu.Enabled = true;
 			// An empty SRow is shown as row 1, giving "Set Last Title Row (1)"; SRow "4" gives
 			// "(4)".
-			string tFirstRow = ExcelHelper.getVarSheet("", "SRow");
-			if (tFirstRow == "")
-				tFirstRow = "1";
-			this.SetLastRow.Label = "Set Last Title Row (" + tFirstRow + ")";
+			string lastTitleRow = ExcelHelper.getVarSheet("", "SRow");
+			if (lastTitleRow == "")
+				lastTitleRow = "1";
+			this.SetLastRow.Label = "Set Last Title Row (" + lastTitleRow + ")";
 			StatsMenu.Enabled = true;
-			string boolCnow = RegistryUtils.ReadRegKey("PageFormatting");
-			if (boolCnow != "0")
+			string value = RegistryUtils.ReadRegKey("PageFormatting");
+			if (value != "0")
 				PageFormatting.Checked = true;
 			else
 				PageFormatting.Checked = false;
 			// Any non-empty Level value disables Hide, and this is never re-enabled here.
-			boolCnow = ExcelHelper.getVarSheet("", "Level");
-			if ((boolCnow != "") && (boolCnow != null))
+			value = ExcelHelper.getVarSheet("", "Level");
+			if ((value != "") && (value != null))
 			{
 				Hide.Enabled = false;
 			}
 			// Exactly one of Encrypt and Decrypt is enabled, chosen by whether the Encrypted value
 			// is non-empty.
-			boolCnow = ExcelHelper.getVarSheet("", "Encrypted");
-			if (boolCnow != "")
+			value = ExcelHelper.getVarSheet("", "Encrypted");
+			if (value != "")
 			{
 				EncryptSheet.Enabled = false;
 				DecryptSheet.Enabled = true;
