@@ -820,7 +820,7 @@ namespace EZFormat
 				DecryptSheet.Enabled = false;
 				EncryptSheet.Enabled = true;
 			}
-			isOutlineFilter();
+			SetOutlineFilter();
 
 			xlApp.EnableEvents = true;
 			this.SetFilterEditIcon();
@@ -984,7 +984,7 @@ namespace EZFormat
 		/// Enables the filter items on a filtered sheet, and the outline-filter items when it is also
 		/// outlined. A sheet without an AutoFilter counts as unfiltered.
 		/// </summary>
-		private void isOutlineFilter()
+		private void SetOutlineFilter()
 		{
 			bool filtered = false;
 			try
