@@ -637,15 +637,15 @@ namespace EZFormat
             s = getCellValue(nrow, ncol);
 
 
-            bool result = false;
-            bool result2 = false;
+            bool isDouble = false;
+            bool isInt = false;
             try
             {
 
                 // Parsing uses the current culture, so the decimal separator accepted depends on
                 // the user's locale settings.
                 System.Convert.ToDouble(s);
-                result = true;
+                isDouble = true;
             }
 
             catch
@@ -660,7 +660,7 @@ namespace EZFormat
             {
 
                 System.Convert.ToInt32(s);
-                result2 = true;
+                isInt = true;
             }
 
             catch
@@ -669,7 +669,7 @@ namespace EZFormat
 
             }
 
-            if (result2 || result)
+            if (isInt || isDouble)
             {
                 return true;
 
