@@ -434,7 +434,7 @@ namespace EZFormat
             for (int i = 1; i < count + 1; i++)
             {
                 Workbook book = app.Workbooks[i];
-                if (book != null && book.Name == name)
+                if (book.Name == name)
                 {
                     return book;
                 }
